@@ -1,15 +1,310 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
 using System.Drawing;
 using System.Windows.Forms;
 using MathExtended.Interpolations;
 using System.Windows.Forms.DataVisualization.Charting;
+using Newtonsoft.Json;
 
 
 namespace SimpleCalc
 {
     public partial class SFUDlg : Form
     {
+        SFUData currentSFU;
+        int currentLocationIndex = Properties.Settings.Default.currentLocationIndex;
+        bool useSplines = Properties.Settings.Default.SFUUseSplines;
+        BandSpecificSFU bandSpecificSFU = new BandSpecificSFU();
+        Series seriesBandspecificSFU = new Series();
+        Series seriesMeasuredSFU = new Series();
+        bool initDone;
+        Label[][] rowLabels;
+        Button[] useButtons;
+
+        public event EventHandler<NewBandSpecificSFUEventParams> eventNewBandSpecificSFU;
+
+        public SFUDlg()
+        {
+            InitializeComponent();
+
+            // One row per location index 0-6: the time label, then the eight values from 245 MHz
+            // to 15400 MHz.
+            rowLabels = new Label[][] {
+                new Label[] { lblUTC1, lbl245_1, lbl410_1, lbl610_1, lbl1415_1, lbl2695_1, lbl4995_1, lbl8800_1, lbl15400_1 },
+                new Label[] { lblUTC2, lbl245_2, lbl410_2, lbl610_2, lbl1415_2, lbl2695_2, lbl4995_2, lbl8800_2, lbl15400_2 },
+                new Label[] { lblUTC3, lbl245_3, lbl410_3, lbl610_3, lbl1415_3, lbl2695_3, lbl4995_3, lbl8800_3, lbl15400_3 },
+                new Label[] { lblUTC4, lbl245_4, lbl410_4, lbl610_4, lbl1415_4, lbl2695_4, lbl4995_4, lbl8800_4, lbl15400_4 },
+                new Label[] { lblUTC5, lbl245_5, lbl410_5, lbl610_5, lbl1415_5, lbl2695_5, lbl4995_5, lbl8800_5, lbl15400_5 },
+                new Label[] { lblUTC6, lbl245_6, lbl410_6, lbl610_6, lbl1415_6, lbl2695_6, lbl4995_6, lbl8800_6, lbl15400_6 },
+                new Label[] { lblUTC7, lbl245_7, lbl410_7, lbl610_7, lbl1415_7, lbl2695_7, lbl4995_7, lbl8800_7, lbl15400_7 } };
+            useButtons = new Button[] { btnUse1, btnUse2, btnUse3, btnUse4, btnUse5, btnUse6, btnUse7, btnUseOwn };
+
+            // The handlers do nothing until Load has run (initDone), so filling the controls here
+            // saves and recomputes nothing.
+            nudOwn245.Value = (decimal)Properties.Settings.Default.SFUOwn245;
+            nudOwn410.Value = (decimal)Properties.Settings.Default.SFUOwn410;
+            nudOwn610.Value = (decimal)Properties.Settings.Default.SFUOwn610;
+            nudOwn1415.Value = (decimal)Properties.Settings.Default.SFUOwn1415;
+            nudOwn2695.Value = (decimal)Properties.Settings.Default.SFUOwn2695;
+            nudOwn4995.Value = (decimal)Properties.Settings.Default.SFUOwn4995;
+            nudOwn8800.Value = (decimal)Properties.Settings.Default.SFUOwn8800;
+            nudOwn15400.Value = (decimal)Properties.Settings.Default.SFUOwn15400;
+            cbSplines.Checked = useSplines;
+        }
+
+        /// <summary>
+        /// Fetches the solar radio flux reports from the SFUUrl setting. On failure the data kept
+        /// from the last good fetch is used, or, with none, data whose station values are all -1.
+        /// Then the stored location is applied, which fills the rows and the chart and publishes
+        /// the band values.
+        /// </summary>
+        public void updatedata()
+        {
+            try
+            {
+                var request = WebRequest.Create(Properties.Settings.Default.SFUUrl);
+                request.Timeout = 15000;
+                string json;
+                using (var response = request.GetResponse())
+                using (var reader = new StreamReader(response.GetResponseStream()))
+                    json = reader.ReadToEnd();
+
+                currentSFU = parseSFU(JsonConvert.DeserializeObject<jsonSFU[]>(json));
+                Properties.Settings.Default.CurrentSFU = JsonConvert.SerializeObject(currentSFU);
+                Properties.Settings.Default.Save();
+                toolStripStatusLabel1.Text = "SFU data of " + currentSFU.timestamp.ToString("yyyy-MM-dd") + " fetched";
+                toolStripProgressBar1.Value = 100;
+                toolStripProgressBar1.SetState(1);
+            }
+            catch (Exception ex)
+            {
+                // An empty setting deserializes to null.
+                currentSFU = JsonConvert.DeserializeObject<SFUData>(Properties.Settings.Default.CurrentSFU);
+                toolStripStatusLabel1.Text = "Fetch failed (" + ex.Message + "), " +
+                    (currentSFU == null ? "no SFU data" : "using the kept SFU data of " + currentSFU.timestamp.ToString("yyyy-MM-dd"));
+                if (currentSFU == null)
+                {
+                    currentSFU = new SFUData { locations = new SFUData.Location[8] };
+                    for (int i = 0; i < 7; i++)
+                        currentSFU.locations[i] = emptyLocation();
+                }
+                toolStripProgressBar1.Value = 100;
+                toolStripProgressBar1.SetState(2);
+            }
+            currentSFU.locations[7] = ownLocation();
+            btnUse_Click(null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Sorts the station reports by time and places them: Learmonth 0, San Vito 1, Sagamore
+        /// Hill 2, Palehua 5, Penticton's last three reports 3, 4 and 6. A later report of the same
+        /// station replaces an earlier one.
+        /// </summary>
+        SFUData parseSFU(jsonSFU[] reports)
+        {
+            var sfuData = new SFUData { locations = new SFUData.Location[8] };
+            for (int i = 0; i < 7; i++)
+                sfuData.locations[i] = emptyLocation();
+
+            var sorted = reports.OrderBy(r => r.time_tag).ToArray();
+            sfuData.timestamp = DateTime.Parse(sorted[sorted.Length - 1].time_tag, CultureInfo.InvariantCulture).Date;
+            var penticton = sorted.Where(r => r.common_name == "Penticton").ToArray();
+            int[] pentictonIndex = { 3, 4, 6 };
+            foreach (var report in sorted)
+            {
+                int index;
+                switch (report.common_name)
+                {
+                    case "Learmonth": index = 0; break;
+                    case "San Vito": index = 1; break;
+                    case "Sagamore Hill": index = 2; break;
+                    case "Palehua": index = 5; break;
+                    case "Penticton":
+                        int n = Array.IndexOf(penticton, report) - Math.Max(0, penticton.Length - 3);
+                        if (n < 0)
+                            continue;
+                        index = pentictonIndex[n];
+                        break;
+                    default: continue;
+                }
+
+                var time = DateTime.Parse(report.time_tag, CultureInfo.InvariantCulture);
+                var location = emptyLocation();
+                location.valid = true;
+                location.UTC = time.ToString("HH:mm", CultureInfo.InvariantCulture);
+                location.fromYesterday = time.Date == sfuData.timestamp.AddDays(-1);
+                foreach (var detail in report.details)
+                {
+                    switch (detail.frequency)
+                    {
+                        case 245: location.SFU245 = detail.flux; break;
+                        case 410: location.SFU410 = detail.flux; break;
+                        case 610: location.SFU610 = detail.flux; break;
+                        case 1415: location.SFU1415 = detail.flux; break;
+                        case 2695:
+                        case 2800: location.SFU2695 = detail.flux; break;   // Penticton's 10.7 cm
+                        case 4995: location.SFU4995 = detail.flux; break;
+                        case 8800: location.SFU8800 = detail.flux; break;
+                        case 15400: location.SFU15400 = detail.flux; break;
+                    }
+                }
+                sfuData.locations[index] = location;
+            }
+            return sfuData;
+        }
+
+        SFUData.Location emptyLocation()
+        {
+            return new SFUData.Location { UTC = "", SFU245 = -1, SFU410 = -1, SFU610 = -1, SFU1415 = -1,
+                SFU2695 = -1, SFU4995 = -1, SFU8800 = -1, SFU15400 = -1 };
+        }
+
+        SFUData.Location ownLocation()
+        {
+            return new SFUData.Location
+            {
+                valid = true,
+                UTC = "",
+                SFU245 = Properties.Settings.Default.SFUOwn245,
+                SFU410 = Properties.Settings.Default.SFUOwn410,
+                SFU610 = Properties.Settings.Default.SFUOwn610,
+                SFU1415 = Properties.Settings.Default.SFUOwn1415,
+                SFU2695 = Properties.Settings.Default.SFUOwn2695,
+                SFU4995 = Properties.Settings.Default.SFUOwn4995,
+                SFU8800 = Properties.Settings.Default.SFUOwn8800,
+                SFU15400 = Properties.Settings.Default.SFUOwn15400
+            };
+        }
+
+        public double calculateSFUForFrequency(double GHz)
+        {
+            return calculateSFUAtFreq(currentSFU, GHz, currentLocationIndex);
+        }
+
+        /// <summary>
+        /// Fills the station rows (-- for a missing value), marks the location in use, redraws the
+        /// chart and publishes bandSpecificSFU.
+        /// </summary>
+        private void updateControls()
+        {
+            for (int i = 0; i < 7; i++)
+            {
+                var l = currentSFU.locations[i];
+                double[] values = { l.SFU245, l.SFU410, l.SFU610, l.SFU1415, l.SFU2695, l.SFU4995, l.SFU8800, l.SFU15400 };
+                rowLabels[i][0].Text = l.UTC + (l.fromYesterday ? " (-1 d)" : "");
+                for (int k = 0; k < 8; k++)
+                    rowLabels[i][k + 1].Text = values[k] == -1 ? "--" : values[k].ToString();
+            }
+            for (int i = 0; i < 8; i++)
+                useButtons[i].Text = (i == currentLocationIndex) ? "In use" : "Use";
+
+            createChart();
+            eventNewBandSpecificSFU?.Invoke(this, new NewBandSpecificSFUEventParams { bandSpecificSFU = bandSpecificSFU });
+        }
+
+        private void nudOwn_ValueChanged(object sender, EventArgs e)
+        {
+            if (!initDone)
+                return;
+            Properties.Settings.Default.SFUOwn245 = (double)nudOwn245.Value;
+            Properties.Settings.Default.SFUOwn410 = (double)nudOwn410.Value;
+            Properties.Settings.Default.SFUOwn610 = (double)nudOwn610.Value;
+            Properties.Settings.Default.SFUOwn1415 = (double)nudOwn1415.Value;
+            Properties.Settings.Default.SFUOwn2695 = (double)nudOwn2695.Value;
+            Properties.Settings.Default.SFUOwn4995 = (double)nudOwn4995.Value;
+            Properties.Settings.Default.SFUOwn8800 = (double)nudOwn8800.Value;
+            Properties.Settings.Default.SFUOwn15400 = (double)nudOwn15400.Value;
+            Properties.Settings.Default.Save();
+            currentSFU.locations[7] = ownLocation();
+            if (currentLocationIndex == 7)
+                btnUse_Click(btnUseOwn, e);
+        }
+
+        private void cbSplines_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!initDone)
+                return;
+            useSplines = cbSplines.Checked;
+            Properties.Settings.Default.SFUUseSplines = useSplines;
+            Properties.Settings.Default.Save();
+            btnUse_Click(null, e);
+        }
+
+        private void btnFetch_Click(object sender, EventArgs e)
+        {
+            updatedata();
+        }
+
+        private void SFUDlg_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                // Same restore as the echo window: the stored normal bounds first, then the state.
+                this.Location = Properties.Settings.Default.SFUMainLocation;
+                if (Properties.Settings.Default.SFUMaximized)
+                    this.WindowState = FormWindowState.Maximized;
+                this.Size = Properties.Settings.Default.SFUMainSize;
+            }
+            catch (Exception) { }
+            initDone = true;
+        }
+
+        void saveWindow()
+        {
+            // Location and size events fire during InitializeComponent and Load; the saved
+            // geometry must be read before it is overwritten.
+            if (!initDone)
+            {
+                return;
+            }
+
+            if (this.WindowState == FormWindowState.Maximized)
+            {
+                Properties.Settings.Default.SFUMainLocation = this.RestoreBounds.Location;
+                Properties.Settings.Default.SFUMainSize = this.RestoreBounds.Size;
+                Properties.Settings.Default.SFUMaximized = true;
+                Properties.Settings.Default.SFUMinimized = false;
+            }
+            else if (this.WindowState == FormWindowState.Normal)
+            {
+                Properties.Settings.Default.SFUMainLocation = this.Location;
+                Properties.Settings.Default.SFUMainSize = this.Size;
+                Properties.Settings.Default.SFUMaximized = false;
+                Properties.Settings.Default.SFUMinimized = false;
+            }
+            else
+            {
+                Properties.Settings.Default.SFUMainLocation = this.RestoreBounds.Location;
+                Properties.Settings.Default.SFUMainSize = this.RestoreBounds.Size;
+                Properties.Settings.Default.SFUMaximized = false;
+                Properties.Settings.Default.SFUMinimized = true;
+            }
+            Properties.Settings.Default.Save();
+        }
+
+        private void SFUDlg_LocationChanged(object sender, EventArgs e)
+        {
+            saveWindow();
+        }
+
+        private void SFUDlg_SizeChanged(object sender, EventArgs e)
+        {
+            saveWindow();
+        }
+
+        /// <summary>
+        /// Closing only hides the window, so the data and the subscribers stay.
+        /// </summary>
+        private void SFUDlg_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            this.Hide();
+            e.Cancel = true;
+        }
+
         private void createChart()
         {
             // Clearing first lets createChart be called again without series or annotations piling

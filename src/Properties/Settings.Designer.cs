@@ -1049,6 +1049,18 @@ namespace SimpleCalc.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://services.swpc.noaa.gov/json/solar-radio-flux.json")]
+        public string SFUUrl {
+            get {
+                return ((string)(this["SFUUrl"]));
+            }
+            set {
+                this["SFUUrl"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         public int tabViewSettings {
             get {
