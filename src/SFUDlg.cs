@@ -96,6 +96,15 @@ namespace SimpleCalc
                 toolStripProgressBar1.SetState(2);
             }
             currentSFU.locations[7] = ownLocation();
+            // With no data at all (and own data not in use) every band is marked missing (-1), and
+            // the date "0001-01-01" tells the main window to leave its source labels as they are.
+            if (currentSFU.timestamp == default(DateTime) && currentLocationIndex != 7)
+            {
+                bandSpecificSFU = new BandSpecificSFU { SFU50 = -1, SFU144 = -1, SFU222 = -1, SFU432 = -1, SFU900 = -1,
+                    SFU1296 = -1, SFU2304 = -1, SFU3456 = -1, SFU5760 = -1, SFU10368 = -1, SFU2695 = -1, datetime = "0001-01-01" };
+                updateControls();
+                return;
+            }
             btnUse_Click(null, EventArgs.Empty);
         }
 
