@@ -827,15 +827,14 @@ namespace SimpleCalc
                 catch
                     {
                     }
-                // Moves the paused readings over in arrival order. Only the label and value are
-                // copied, so these points do not carry the "date=" property.
+                // Moves the paused readings over in arrival order, with their "date=" property.
                 while(pauseSignal.Points.Count > 0)
                     {
                     if (seriesSignal.Points.Count > maxPoints)
                         {
                         seriesSignal.Points.RemoveAt(0);
                         }
-                    seriesSignal.Points.AddXY(pauseSignal.Points[0].AxisLabel, pauseSignal.Points[0].YValues[0]);
+                    seriesSignal.Points.Add(pauseSignal.Points[0]);
                     pauseSignal.Points.RemoveAt(0);
                     }
                 }

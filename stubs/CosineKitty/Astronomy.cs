@@ -19,7 +19,7 @@ namespace CosineKitty
 
 		public AstroTime(DateTime d)
 		{
-			ut = (d - new DateTime(2000, 1, 1, 12, 0, 0)).TotalDays;
+			ut = (d.ToUniversalTime() - new DateTime(2000, 1, 1, 12, 0, 0)).TotalDays;
 			double y = ut / 365.25;
 			tt = ut + (62.92 + 0.32217 * y + 0.005589 * y * y) / 86400;
 		}
