@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace SimpleCalc
@@ -55,11 +54,27 @@ namespace SimpleCalc
                 return;
             }
 
-            Rectangle r = this.WindowState == FormWindowState.Normal ? this.Bounds : this.RestoreBounds;
-            Properties.Settings.Default.CommentMainLocation = r.Location;
-            Properties.Settings.Default.CommentMainSize = r.Size;
-            Properties.Settings.Default.CommentMaximized = this.WindowState == FormWindowState.Maximized;
-            Properties.Settings.Default.CommentMinimized = this.WindowState == FormWindowState.Minimized;
+            if (this.WindowState == FormWindowState.Maximized)
+            {
+                Properties.Settings.Default.CommentMainLocation = this.RestoreBounds.Location;
+                Properties.Settings.Default.CommentMainSize = this.RestoreBounds.Size;
+                Properties.Settings.Default.CommentMaximized = true;
+                Properties.Settings.Default.CommentMinimized = false;
+            }
+            else if (this.WindowState == FormWindowState.Normal)
+            {
+                Properties.Settings.Default.CommentMainLocation = this.Location;
+                Properties.Settings.Default.CommentMainSize = this.Size;
+                Properties.Settings.Default.CommentMaximized = false;
+                Properties.Settings.Default.CommentMinimized = false;
+            }
+            else
+            {
+                Properties.Settings.Default.CommentMainLocation = this.RestoreBounds.Location;
+                Properties.Settings.Default.CommentMainSize = this.RestoreBounds.Size;
+                Properties.Settings.Default.CommentMaximized = false;
+                Properties.Settings.Default.CommentMinimized = true;
+            }
             Properties.Settings.Default.Save();
         }
 

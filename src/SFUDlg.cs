@@ -105,7 +105,8 @@ namespace SimpleCalc
                 updateControls();
                 return;
             }
-            btnUse_Click(null, EventArgs.Empty);
+            // Own data in use keeps its "Your data" label, which btnUse_Click sets only for btnUseOwn.
+            btnUse_Click(currentLocationIndex == 7 ? btnUseOwn : null, EventArgs.Empty);
         }
 
         /// <summary>
@@ -240,7 +241,7 @@ namespace SimpleCalc
             useSplines = cbSplines.Checked;
             Properties.Settings.Default.SFUUseSplines = useSplines;
             Properties.Settings.Default.Save();
-            btnUse_Click(null, e);
+            btnUse_Click(currentLocationIndex == 7 ? btnUseOwn : null, e);
         }
 
         private void btnFetch_Click(object sender, EventArgs e)
@@ -729,7 +730,7 @@ namespace SimpleCalc
                     nearSFU = sfuData.locations[indexLocation].SFU4995;
                     farSFU = sfuData.locations[indexLocation].SFU8800;
                 }
-                else if (Fgt < (15.4))
+                else if (Fgt <= (15.4))
                 {
                     dist = 8.8;
                     farDist = 15.4;
@@ -738,9 +739,7 @@ namespace SimpleCalc
                 }
                 else
                 {
-                    // Reached only for Fgt of exactly 15.4 (the earlier branches cover everything
-                    // else). The zero distances then make the logs below infinite or NaN, and the
-                    // result depends on how the comparison with 1 treats NaN.
+                    // Not reached: the branches above cover every frequency.
                     dist = 0;
                     farDist = 0;
                     nearSFU = 0;

@@ -22,6 +22,7 @@ namespace SimpleCalc.Tests
 		public static readonly string FluxUrl = new Uri(Path.Combine(Bin, "flux.json")).AbsoluteUri;
 		public readonly Form1 Main;
 		readonly Timer guard = new Timer { Interval = 10000 };
+		readonly List<string> closed = new List<string>();
 
 		public App(Action<Settings> setup = null, bool fresh = true)
 		{
@@ -33,12 +34,16 @@ namespace SimpleCalc.Tests
 			}
 			Directory.CreateDirectory(Dir);
 			Environment.CurrentDirectory = Dir;
-			// A dialog that stays open from one tick to the next is closed, so a fault fails a test instead of hanging it.
+			// A dialog that stays open from one tick to the next is closed, so a fault does not hang a test;
+			// Dispose then fails the test with that dialog's caption and text.
 			Form[] seen = { };
 			guard.Tick += (s, e) =>
 			{
 				foreach (var f in seen.Where(f => f.Modal))
+				{
+					closed.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f));
 					f.DialogResult = DialogResult.Cancel;
+				}
 				seen = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray();
 			};
 			guard.Start();
@@ -76,6 +81,7 @@ namespace SimpleCalc.Tests
 			catch (IOException)
 			{
 			}
+			Assert.True(closed.Count == 0, "Unexpected dialog closed: " + string.Join("; ", closed));
 		}
 	}
 

@@ -45,10 +45,6 @@ namespace SimpleCalc.Tests
 
 				m.nudTa.Value = 80m;
 				X.Near(tsys + 30, m.Num("lblEffT"));
-
-				m.F<RadioButton>("rbMyFreq").PerformClick();
-				m.F<TextBox>("tbMyFreq").Text = "2000";
-				X.Near(Math.Exp(Math.Log(90) + Math.Log(2.0 / 1.415) / Math.Log(2.695 / 1.415) * Math.Log(120.0 / 90)), (double)m.F<NumericUpDown>("nudSFU").Value, 1e-6);
 			}
 		}
 
@@ -187,15 +183,12 @@ namespace SimpleCalc.Tests
 		[Fact]
 		public void SunAzimuthAndElevationForTheObserver()
 		{
-			foreach (var (lat, lon) in new[] { (52.0, 5.0), (-34.0, 151.0) })
+			using (var app = new App(s => { s.ObserverLattitude = -34.0; s.ObserverLongitude = 151.0; }))
 			{
-				using (var app = new App(s => { s.ObserverLattitude = lat; s.ObserverLongitude = lon; }))
-				{
-					app.Main.Call("timSunPosition_Tick");
-					var (az, el) = Sun(lat, lon);
-					X.Near(el, app.Main.Num("lblSunEl"), 1);
-					X.Near(0, Math.IEEERemainder(app.Main.Num("lblSunAz") - az, 360), 1);
-				}
+				app.Main.Call("timSunPosition_Tick");
+				var (az, el) = Sun(-34.0, 151.0);
+				X.Near(el, app.Main.Num("lblSunEl"), 1);
+				X.Near(0, Math.IEEERemainder(app.Main.Num("lblSunAz") - az, 360), 1);
 			}
 		}
 

@@ -54,7 +54,13 @@ namespace SimpleCalc.Tests
 				Assert.Equal(115.0, (double)Sfu(app), 6);
 				Settings.Default.Reload();
 				Assert.Equal(115, Settings.Default.SFUOwn2695);
+				// Own data keeps its label when the interpolation changes and after a restart.
+				d.F<CheckBox>("cbSplines").Checked = false;
+				Assert.Equal("Your data", Text(m, "lblLocation"));
+				d.F<CheckBox>("cbSplines").Checked = true;
 			}
+			using (var app = new App(fresh: false))
+				Assert.Equal("Your data", Text(app.Main, "lblLocation"));
 		}
 
 		[Fact]
@@ -73,6 +79,8 @@ namespace SimpleCalc.Tests
 				m.F<RadioButton>("rbMyFreq").PerformClick();
 				m.F<TextBox>("tbMyFreq").Text = "3456";
 				Assert.Equal(120 * Math.Pow(3.456 / 2.695, Math.Log(150.0 / 120) / Math.Log(4.995 / 2.695)), (double)Sfu(app), 6);
+				m.F<TextBox>("tbMyFreq").Text = "15400";
+				Assert.Equal(540.0, (double)Sfu(app), 6);
 
 				// Sagamore Hill has no 610 MHz value: the bands that need it get -1 and are disabled.
 				m.F<RadioButton>("rb432").PerformClick();
