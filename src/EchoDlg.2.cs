@@ -291,33 +291,33 @@ namespace SimpleCalc
             {
                 try
                 {
-                    StreamWriter writer = new StreamWriter(saveFileDialog1.FileName);
-                    writer.WriteLine(getVersion());
-                    // Line order here is the file format: version, bandwidth index, then the
-                    // numeric fields. The load handlers read back in exactly this order, so both
-                    // sides must change together. en-US formatting keeps '.' as the decimal
-                    // separator whatever the machine's locale.
-                    writer.WriteLine(cbBWHome.SelectedIndex.ToString("F0", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudPowerHome.Value.ToString("F0", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudAntennaGainHome.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudCoax1Home.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudCoax2Home.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudCoax3Home.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudNFLNA1Home.Value.ToString("F", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudNFLNA2Home.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudGainLNA1Home.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudGainLNA2Home.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudNFRXHome.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudTaHome.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudAntCircuitLossHome.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.Close();
+                    using (StreamWriter writer = new StreamWriter(saveFileDialog1.FileName))
+                    {
+                        writer.WriteLine(getVersion());
+                        // Line order here is the file format: version, bandwidth index, then the
+                        // numeric fields. The load handlers read back in exactly this order, so both
+                        // sides must change together. en-US formatting keeps '.' as the decimal
+                        // separator whatever the machine's locale.
+                        writer.WriteLine(cbBWHome.SelectedIndex.ToString("F0", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudPowerHome.Value.ToString("F0", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudAntennaGainHome.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudCoax1Home.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudCoax2Home.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudCoax3Home.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudNFLNA1Home.Value.ToString("F", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudNFLNA2Home.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudGainLNA1Home.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudGainLNA2Home.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudNFRXHome.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudTaHome.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudAntCircuitLossHome.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                    }
+                    MessageBox.Show("Home station settings has been saved to file", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                catch
+                catch (Exception)
                 {
+                    MessageBox.Show("Could not save settings", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
-                // This message is shown whether or not the write succeeded, because the catch
-                // above swallows errors.
-                MessageBox.Show("Home station settings has been saved to file", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -336,29 +336,31 @@ namespace SimpleCalc
             {
                 try
                 {
-                    StreamWriter writer = new StreamWriter(saveFileDialog1.FileName);
-                    writer.WriteLine(getVersion());
-                    // Same line order and format as the Home file, so a file saved from either
-                    // station can be loaded into either.
-                    writer.WriteLine(cbBWDX.SelectedIndex.ToString("F0", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudPowerDX.Value.ToString("F0", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudAntennaGainDX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudCoax1DX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudCoax2DX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudCoax3DX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudNFLNA1DX.Value.ToString("F", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudNFLNA2DX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudGainLNA1DX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudGainLNA2DX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudNFRXDX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudTaDX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.WriteLine(nudAntCircuitLossDX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-                    writer.Close();
+                    using (StreamWriter writer = new StreamWriter(saveFileDialog1.FileName))
+                    {
+                        writer.WriteLine(getVersion());
+                        // Same line order and format as the Home file, so a file saved from either
+                        // station can be loaded into either.
+                        writer.WriteLine(cbBWDX.SelectedIndex.ToString("F0", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudPowerDX.Value.ToString("F0", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudAntennaGainDX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudCoax1DX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudCoax2DX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudCoax3DX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudNFLNA1DX.Value.ToString("F", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudNFLNA2DX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudGainLNA1DX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudGainLNA2DX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudNFRXDX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudTaDX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                        writer.WriteLine(nudAntCircuitLossDX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+                    }
+                    MessageBox.Show("DX station settings has been saved to file", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                catch
+                catch (Exception)
                 {
+                    MessageBox.Show("Could not save settings", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
-                MessageBox.Show("DX station settings has been saved to file", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -373,11 +375,10 @@ namespace SimpleCalc
             openFileDialog1.FileName = "";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                // Opening the file is outside the try, so a file that cannot be opened is not
-                // caught by the handler below.
-                var reader = new StreamReader(openFileDialog1.FileName);
+                StreamReader reader = null;
                 try
                 {
+                    reader = new StreamReader(openFileDialog1.FileName);
                     string versionStr = reader.ReadLine();
                     // Each value's setter fires its change handler, so recalculation runs
                     // repeatedly during loading. A value outside a control's range or a missing
@@ -405,7 +406,7 @@ namespace SimpleCalc
                 catch (Exception)
                 {
                     MessageBox.Show("Could not load settings", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    reader.Close();
+                    reader?.Close();
                 }
             }
 
@@ -422,9 +423,10 @@ namespace SimpleCalc
             openFileDialog1.FileName = "";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                var reader = new StreamReader(openFileDialog1.FileName);
+                StreamReader reader = null;
                 try
                 {
+                    reader = new StreamReader(openFileDialog1.FileName);
                     // The version line is read only to skip it. Its content is not used.
                     string versionStr = reader.ReadLine();
                     cbBWDX.SelectedIndex = Convert.ToInt32(reader.ReadLine(), new CultureInfo("en-US").NumberFormat);
@@ -449,7 +451,7 @@ namespace SimpleCalc
                 catch (Exception)
                 {
                     MessageBox.Show("Could not load settings", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    reader.Close();
+                    reader?.Close();
                 }
             }
         }

@@ -426,8 +426,9 @@ namespace SimpleCalc
         }
 
         /// <summary>
-        /// Closing is cancelled and the form is hidden, so the instance and its state survive for
-        /// the owner to show again. Degradation and moon distance are saved only here, not by the
+        /// Closing by the user is cancelled and the form is hidden, so the instance and its state
+        /// survive for the owner to show again; any other reason (application exit, Windows
+        /// shutdown) lets it close. Degradation and moon distance are saved only here, not by the
         /// per-station save methods.
         /// </summary>
         private void EchoDlg_FormClosing(object sender, FormClosingEventArgs e)
@@ -437,8 +438,11 @@ namespace SimpleCalc
             Properties.Settings.Default.MoonDistance = (int)nudMoonDistance.Value;
             Properties.Settings.Default.Save();
 
-            this.Hide();
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                this.Hide();
+                e.Cancel = true;
+            }
         }
 
         double TsysHome = 0, TsysDX = 0;

@@ -46,7 +46,7 @@ namespace SimpleCalc
         /// </summary>
         public double filter(double value)
         {
-            // Worked example with order 2: inputs 1, 2, 3 return 1, 2, 2.5. The third call sees
+            // Worked example with order 2: inputs 1, 2, 3 return 1, 1.5, 2.5. The third call sees
             // buffer {3, 2}.
             double sum = 0;
             samples++;//increment number of samples
@@ -63,7 +63,7 @@ namespace SimpleCalc
 
             //keep returning the value unless there is enough samples
             //to fill the buffer
-            if (this.samples > _order)
+            if (this.samples >= _order)
             {
                 return sum / _order;//result
             }

@@ -928,36 +928,38 @@ namespace SimpleCalc
 					// LNA1, NF LNA2, gain LNA1, gain LNA2, NF RX, Ta, antenna loss, freq in GHz,
 					// comment, custom MHz. loadSettingsToolStripMenuItem_Click reads the lines in
 					// this exact order.
-					var tw = new StreamWriter(saveFileDialog1.FileName);
-					tw.WriteLine(getVersion());
-					tw.WriteLine(nudSFU.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-					tw.WriteLine(nudAntennaGain.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-					tw.WriteLine(nudCoax1.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-					tw.WriteLine(nudCoax2.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-					tw.WriteLine(nudCoax3.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-					// "F" without digits gives two decimals under en-US, the same as the other
-					// lines.
-					tw.WriteLine(nudNFLNA1.Value.ToString("F", new CultureInfo("en-US").NumberFormat));
-					tw.WriteLine(nudNFLNA2.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-					tw.WriteLine(nudGainLNA1.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-					tw.WriteLine(nudGainLNA2.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-					tw.WriteLine(nudNFRX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-					tw.WriteLine(nudTa.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-					tw.WriteLine(nudAntCircuitLoss.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
-					tw.WriteLine(freq.ToString("F3", new CultureInfo("en-US").NumberFormat));
-					// Line breaks in the comment are swapped for '¨' and '^' so the comment stays
-					// on one line. Those characters typed in a comment come back as line breaks on
-					// load.
-					string tmp = commentsDlg.getText().Replace('\n', '¨');
-					tmp = tmp.Replace('\r', '^');
-					tw.WriteLine(tmp);
-					tw.WriteLine(tbMyFreq.Text);
-					tw.Close();
+					using (var tw = new StreamWriter(saveFileDialog1.FileName))
+					{
+						tw.WriteLine(getVersion());
+						tw.WriteLine(nudSFU.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+						tw.WriteLine(nudAntennaGain.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+						tw.WriteLine(nudCoax1.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+						tw.WriteLine(nudCoax2.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+						tw.WriteLine(nudCoax3.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+						// "F" without digits gives two decimals under en-US, the same as the other
+						// lines.
+						tw.WriteLine(nudNFLNA1.Value.ToString("F", new CultureInfo("en-US").NumberFormat));
+						tw.WriteLine(nudNFLNA2.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+						tw.WriteLine(nudGainLNA1.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+						tw.WriteLine(nudGainLNA2.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+						tw.WriteLine(nudNFRX.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+						tw.WriteLine(nudTa.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+						tw.WriteLine(nudAntCircuitLoss.Value.ToString("F2", new CultureInfo("en-US").NumberFormat));
+						tw.WriteLine(freq.ToString("F3", new CultureInfo("en-US").NumberFormat));
+						// Line breaks in the comment are swapped for '¨' and '^' so the comment stays
+						// on one line. Those characters typed in a comment come back as line breaks on
+						// load.
+						string tmp = commentsDlg.getText().Replace('\n', '¨');
+						tmp = tmp.Replace('\r', '^');
+						tw.WriteLine(tmp);
+						tw.WriteLine(tbMyFreq.Text);
+					}
+					MessageBox.Show("Settings has been saved", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
-				catch
+				catch (Exception)
 				{
+					MessageBox.Show("Could not save settings", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
-				MessageBox.Show("Settings has been saved", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
 		}
 
@@ -976,9 +978,10 @@ namespace SimpleCalc
 			if (openFileDialog1.ShowDialog() == DialogResult.OK)
 			{
 
-				TextReader tr = new StreamReader(openFileDialog1.FileName);
+				TextReader tr = null;
 				try
 				{
+					tr = new StreamReader(openFileDialog1.FileName);
 					// First line is the version and is skipped.
 					tr.ReadLine();
 					nudSFU.Value = Convert.ToDecimal(tr.ReadLine(), new CultureInfo("en-US").NumberFormat);
@@ -1016,7 +1019,7 @@ namespace SimpleCalc
 				catch (Exception)
 				{
 					MessageBox.Show("Could not load settings", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-					tr.Close();
+					tr?.Close();
 				}
 
 			}
@@ -1057,6 +1060,8 @@ namespace SimpleCalc
 			tbMyFreq.Text = tbMyFreq.Text.Replace(".", "");
 			tbMyFreq.SelectionStart = tbMyFreq.Text.Length;
 			tbMyFreq.SelectionLength = 0; 
+			// Text set by loading settings while a fixed band is chosen changes neither freq nor SFU.
+			if (!rbMyFreq.Checked) return;
 
 			try
 			{

@@ -204,13 +204,16 @@ namespace SimpleCalc
             }
 
         /// <summary>
-        /// Closing only hides the form, so the audio capture and the plotted data survive until it
-        /// is shown again.
+        /// Closing by the user only hides the form, so the audio capture and the plotted data
+        /// survive until it is shown again.
         /// </summary>
         private void NoiseMeasureForm_FormClosing(object sender, FormClosingEventArgs e)
             {
-            Hide();
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing)
+                {
+                Hide();
+                e.Cancel = true;
+                }
             }
 
         private void NoiseMeasureForm_Click(object sender, System.EventArgs e)
@@ -269,8 +272,9 @@ namespace SimpleCalc
                 waveIn.DataAvailable += WaveIn_DataAvailable;
                 waveIn.StartRecording();
                 }           
-            catch
+            catch(Exception)
                 {
+                MessageBox.Show("Could not start recording from \"" + Properties.Settings.Default.SoundDevice + "\"", "Error");
                 }
             }
         
@@ -367,7 +371,7 @@ namespace SimpleCalc
                 }
             // The top of the axis is half a span above the scrollbar value, so the scrollbar value
             // sits in the middle of the view.
-            int newMaxY = vsbSignalScroll.InvertedValue + (int)(5 * mult);
+            double newMaxY = vsbSignalScroll.InvertedValue + 5 * mult;
 			chartObj.ChartAreas[0].AxisY.Maximum = newMaxY;
 			chartObj.ChartAreas[0].AxisY.Minimum = chartObj.ChartAreas[0].AxisY.Maximum -(10*mult);
 			}
@@ -430,6 +434,8 @@ namespace SimpleCalc
         
         public void WaveIn_DataAvailable(object sender, WaveInEventArgs a)
             {
+            // The device that sent this buffer: deinitSound may clear the field meanwhile.
+            WaveInEvent waveIn = (WaveInEvent)sender;
             int bytesPerSample = 2;
             int channels = waveIn.WaveFormat.Channels;
             int samples = a.Buffer.Length / bytesPerSample / channels;
@@ -755,6 +761,7 @@ namespace SimpleCalc
             {
             paused = false;
             btnPause.Text = " Pause";
+            pauseSignal.Points.Clear();
             // initChart replaces the signal series with an empty one, which also clears any
             // markers.
             initChart();
@@ -816,7 +823,8 @@ namespace SimpleCalc
                     }
                 // Uses the same window size as WaveIn_DataAvailable. It trims old points first so
                 // that the live points plus the buffered paused points fit.
-                int maxPoints = 1000/waveIn.BufferMilliseconds * Properties.Settings.Default.SignalGraphTimespan;
+                // With no device found there is no waveIn; initSound's 500 ms buffers are assumed.
+                int maxPoints = 1000/(waveIn?.BufferMilliseconds ?? 500) * Properties.Settings.Default.SignalGraphTimespan;
                 try
                     {
                     while ((seriesSignal.Points.Count + pauseSignal.Points.Count) > maxPoints)
@@ -863,6 +871,10 @@ namespace SimpleCalc
 
         protected override void Dispose(bool disposing)
             {
+            if (disposing)
+                {
+                deinitSound();
+                }
             if (disposing && (components != null))
                 {
                 components.Dispose();

@@ -307,12 +307,15 @@ namespace SimpleCalc
         }
 
         /// <summary>
-        /// Closing only hides the window, so the data and the subscribers stay.
+        /// Closing by the user only hides the window, so the data and the subscribers stay.
         /// </summary>
         private void SFUDlg_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.Hide();
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                this.Hide();
+                e.Cancel = true;
+            }
         }
 
         private void createChart()

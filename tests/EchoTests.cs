@@ -96,6 +96,9 @@ namespace SimpleCalc.Tests
 				var asked = X.Answer(sta, DialogResult.OK);
 				e.F<ToolStripMenuItem>("saveHomeSettingsToFileToolStripMenuItem").PerformClick();
 				Assert.Equal("Success", asked[1]);
+				asked = X.Answer(Path.Combine(sta, "x.sta"), DialogResult.OK);
+				e.F<ToolStripMenuItem>("saveHomeSettingsToFileToolStripMenuItem").PerformClick();
+				Assert.Equal("Error", asked[1]);
 				ta.Value = 55m;
 				e.F<NumericUpDown>("nudNFRXHome").Value = 9m;
 				asked = X.Answer(sta, DialogResult.OK);

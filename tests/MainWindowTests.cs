@@ -105,7 +105,14 @@ namespace SimpleCalc.Tests
 				var saved = X.Answer(cas, DialogResult.OK);
 				m.F<ToolStripMenuItem>("saveSettingsToolStripMenuItem").PerformClick();
 				Assert.Equal("Success", saved[1]);
+				// A file that cannot be written is reported, not claimed saved (a.cas is no folder).
+				var failed = X.Answer(Path.Combine(cas, "b.cas"), DialogResult.OK);
+				m.F<ToolStripMenuItem>("saveSettingsToolStripMenuItem").PerformClick();
+				Assert.Equal("Error", failed[1]);
 
+				// Another custom MHz than the file's must not take over the file's band.
+				m.F<TextBox>("tbMyFreq").Text = "3000";
+				m.F<RadioButton>("rbMyFreq").PerformClick();
 				m.F<RadioButton>("rb144").PerformClick();
 				foreach (var n in Inputs)
 					m.F<NumericUpDown>(n).Value = 2m;
@@ -237,6 +244,23 @@ namespace SimpleCalc.Tests
 				Settings.Default.Reload();
 				Assert.Equal(41.7148, Settings.Default.ObserverLattitude);
 				Assert.Equal(-72.7273, Settings.Default.ObserverLongitude);
+			}
+		}
+
+		[Fact]
+		public void ToolWindowsHideWhenClosedButCloseWhenWindowsShutsDown()
+		{
+			using (var app = new App())
+			{
+				foreach (var n in new[] { "sfuDlg", "noiseMeasureForm", "echoForm", "commentsDlg" })
+				{
+					var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+					app.F<Form>(n).Call("OnFormClosing", closing);
+					Assert.True(closing.Cancel, n);
+					closing = new FormClosingEventArgs(CloseReason.WindowsShutDown, false);
+					app.F<Form>(n).Call("OnFormClosing", closing);
+					Assert.False(closing.Cancel, n);
+				}
 			}
 		}
 

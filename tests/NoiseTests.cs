@@ -15,7 +15,7 @@ namespace SimpleCalc.Tests
 		// Sound devices: a_loud has a full-scale 1 kHz sine on the left and a tenth of it on the right.
 		const short Loud = 32767, Tenth = 3277, Quiet = 328;
 
-		static App Start()
+		static App Start(string device = "a_loud")
 		{
 			string dir = Path.Combine(Path.GetTempPath(), "SimpleCalc.Sound");
 			Directory.CreateDirectory(dir);
@@ -23,7 +23,7 @@ namespace SimpleCalc.Tests
 			Wav(Path.Combine(dir, "b_quiet.wav"), Quiet, Quiet);
 			Environment.SetEnvironmentVariable("SIMPLECALC_SOUND_DIR", dir);
 			// SignalScroll -100 puts 0 dB in the middle of the 10 dB/div chart; at 60° N the Sun stays low (azimuth well defined).
-			var app = new App(s => { s.SoundDevice = "a_loud"; s.SignalGraphAverage = 2; s.SignalScroll = -100; s.ObserverLattitude = 60; s.ObserverLongitude = 10; });
+			var app = new App(s => { s.SoundDevice = device; s.SignalGraphAverage = 2; s.SignalScroll = -100; s.ObserverLattitude = 60; s.ObserverLongitude = 10; });
 			app.Main.Call("measureNoiseToolStripMenuItem_Click");
 			return app;
 		}
@@ -70,6 +70,18 @@ namespace SimpleCalc.Tests
 				n.Call("cbSoundInput_SelectionChangeCommitted");
 				Assert.True(Shows(n, "lblNoise2", Level(Quiet)));
 				Assert.Equal("b_quiet", Settings.Default.SoundDevice);
+			}
+		}
+
+		[Fact]
+		public void PauseAndRunWithoutTheSavedDevice()
+		{
+			using (var app = Start("gone"))
+			{
+				var pause = app.F<Form>("noiseMeasureForm").F<Button>("btnPause");
+				pause.PerformClick();
+				pause.PerformClick();
+				Assert.Equal("Pause", pause.Text);
 			}
 		}
 
