@@ -997,6 +997,8 @@ namespace SimpleCalc
 					nudTa.Value = Convert.ToDecimal(tr.ReadLine(), new CultureInfo("en-US").NumberFormat);
 					nudAntCircuitLoss.Value = Convert.ToDecimal(tr.ReadLine(), new CultureInfo("en-US").NumberFormat);
 					freq = Convert.ToDouble(tr.ReadLine(), new CultureInfo("en-US").NumberFormat);
+					// Kept apart: with the custom band chosen, setting tbMyFreq below replaces freq.
+					double fileFreq = freq;
 					// ReadLine returns null at end of file. The exception then lands in the catch,
 					// with earlier fields already applied.
 					string tmp = tr.ReadLine().Replace('¨', '\n');
@@ -1009,7 +1011,7 @@ namespace SimpleCalc
 
 					// setFreqRB runs after all fields are read. Its band handler may replace the
 					// SFU read from the file with current band data.
-					setFreqRB(freq);
+					setFreqRB(fileFreq);
 
 					nud_ValueChanged(this, null);
 					modified = isParamsChanged();

@@ -99,6 +99,7 @@ namespace SimpleCalc.Tests
 				var comments = app.F<CommentsForm>("commentsDlg");
 				string cas = Path.Combine(App.Dir, "a.cas"), bad = Path.Combine(App.Dir, "bad.cas");
 				m.F<RadioButton>("rb1296").PerformClick();
+				m.F<TextBox>("tbMyFreq").Text = "12345";
 				for (int i = 0; i < Inputs.Length; i++)
 					m.F<NumericUpDown>(Inputs[i]).Value = 0.37m + i * 0.25m;
 				comments.setText("line 1\nline 2");
@@ -124,6 +125,12 @@ namespace SimpleCalc.Tests
 					Assert.Equal(0.37m + i * 0.25m, m.F<NumericUpDown>(Inputs[i]).Value);
 				Assert.True(m.F<RadioButton>("rb1296").Checked);
 				Assert.Equal("line 1\nline 2", comments.getText());
+				// Nor while the custom band is chosen.
+				m.F<RadioButton>("rbMyFreq").PerformClick();
+				m.F<TextBox>("tbMyFreq").Text = "3000";
+				X.Answer(cas, DialogResult.OK);
+				m.F<ToolStripMenuItem>("loadSettingsToolStripMenuItem").PerformClick();
+				Assert.True(m.F<RadioButton>("rb1296").Checked);
 
 				File.WriteAllLines(bad, File.ReadAllLines(cas).Take(5));
 				var refused = X.Answer(bad, DialogResult.OK);
