@@ -305,14 +305,11 @@ namespace SimpleCalc
 					else
 					{
 						// Custom frequency: the text box holds whole MHz and freq holds GHz, e.g.
-						// "10368" gives 10.368. If parsing fails, freq32 stays 0 and freq becomes
+						// "10368" gives 10.368. If parsing fails, freqMHz stays 0 and freq becomes
 						// 0.
-						Int32 freq32;
-						int.TryParse(tbMyFreq.Text, out freq32);
-						freq = freq32 / 1000.0;
-						double sfu;
-						sfu = sfuDlg.calculateSFUForFrequency(freq);
-						nudSFU.Value = (decimal)sfu;
+						int.TryParse(tbMyFreq.Text, out int freqMHz);
+						freq = freqMHz / 1000.0;
+						nudSFU.Value = (decimal)sfuDlg.calculateSFUForFrequency(freq);
 					}
 				}
 				catch(Exception ex)
@@ -332,18 +329,14 @@ namespace SimpleCalc
 		/// </summary>
 		private double dBtoK(double dB, double Tref)
 		{
-			double k;
-			k = (Tref * (Math.Pow(10.0, (dB / 10.0)) - 1.0));
-			return k;
+			return (Tref * (Math.Pow(10.0, (dB / 10.0)) - 1.0));
 		}
 		/// <summary>
 		/// The same conversion without the reference temperature, i.e. F - 1 as a ratio.
 		/// </summary>
 		private double dBtoK(double dB)
 		{
-			double k;
-			k = (Math.Pow(10.0, (dB / 10.0)) - 1.0);
-			return k;
+			return (Math.Pow(10.0, (dB / 10.0)) - 1.0);
 		}
 		/// <summary>
 		/// Inverse of dBtoK(dB, Tref): 75.1 K at 290 K gives back 1 dB. k must be greater than
@@ -351,9 +344,7 @@ namespace SimpleCalc
 		/// </summary>
 		private double KtoDb(double k, double Tref)
 		{
-			double dB;
-			dB = 10.0 * Math.Log10((k / Tref) + 1.0);
-			return dB;
+			return 10.0 * Math.Log10((k / Tref) + 1.0);
 		}
 
 
@@ -779,13 +770,10 @@ namespace SimpleCalc
 				{
 					try
 					{
-						Double freq32 = 0;
 						// Same MHz-to-GHz conversion as in tbMyFreq_TextChanged.
-						freq32 = Double.Parse(tbMyFreq.Text, new CultureInfo("en-US").NumberFormat);
-						freq = freq32 / 1000.0;
-						double sfu;
-						sfu = sfuDlg.calculateSFUForFrequency(freq);
-						nudSFU.Value = (decimal)sfu;
+						double freqMHz = Double.Parse(tbMyFreq.Text, new CultureInfo("en-US").NumberFormat);
+						freq = freqMHz / 1000.0;
+						nudSFU.Value = (decimal)sfuDlg.calculateSFUForFrequency(freq);
 					}
 					catch
 					{
@@ -806,8 +794,8 @@ namespace SimpleCalc
 
 		private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			AboutBox1 Form = new AboutBox1();
-			Form.ShowDialog();
+			AboutBox1 aboutBox = new AboutBox1();
+			aboutBox.ShowDialog();
 		}
 
 		private void exitToolStripMenuItem_Click(object sender, EventArgs e)
@@ -912,10 +900,10 @@ namespace SimpleCalc
 			saveFileDialog1.Filter = "cas files (*.cas)|*.cas|All files (*.*)|*.*";
 			saveFileDialog1.FilterIndex = 0;
 
-			string file = Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) as string;
+			string myDocs = Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
 
-			System.IO.Directory.CreateDirectory(file + "\\SimpleCalc");
-			string InitDir = file + "\\SimpleCalc";
+			System.IO.Directory.CreateDirectory(myDocs + "\\SimpleCalc");
+			string InitDir = myDocs + "\\SimpleCalc";
 
 			saveFileDialog1.InitialDirectory = InitDir;
 			saveFileDialog1.FileName = "SimpleCalc - Main window -";
@@ -949,9 +937,9 @@ namespace SimpleCalc
 						// Line breaks in the comment are swapped for '¨' and '^' so the comment stays
 						// on one line. Those characters typed in a comment come back as line breaks on
 						// load.
-						string tmp = commentsDlg.getText().Replace('\n', '¨');
-						tmp = tmp.Replace('\r', '^');
-						tw.WriteLine(tmp);
+						string comment = commentsDlg.getText().Replace('\n', '¨');
+						comment = comment.Replace('\r', '^');
+						tw.WriteLine(comment);
 						tw.WriteLine(tbMyFreq.Text);
 					}
 					MessageBox.Show("Settings has been saved", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -968,10 +956,10 @@ namespace SimpleCalc
 
 			openFileDialog1.Filter = "cas files (*.cas)|*.cas|All files (*.*)|*.*";
 			openFileDialog1.FilterIndex = 0;
-			string file = Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) as string;
+			string myDocs = Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
 
-			System.IO.Directory.CreateDirectory(file + "\\SimpleCalc");
-			string InitDir = file + "\\SimpleCalc";
+			System.IO.Directory.CreateDirectory(myDocs + "\\SimpleCalc");
+			string InitDir = myDocs + "\\SimpleCalc";
 
 			openFileDialog1.InitialDirectory = InitDir;
 			openFileDialog1.FileName = "";
@@ -1001,10 +989,10 @@ namespace SimpleCalc
 					double fileFreq = freq;
 					// ReadLine returns null at end of file. The exception then lands in the catch,
 					// with earlier fields already applied.
-					string tmp = tr.ReadLine().Replace('¨', '\n');
-					tmp = tmp.Replace('^', '\r');
+					string comment = tr.ReadLine().Replace('¨', '\n');
+					comment = comment.Replace('^', '\r');
 
-					commentsDlg.setText(tmp);
+					commentsDlg.setText(comment);
 					tbMyFreq.Text = tr.ReadLine();
 
 					tr.Close();
@@ -1067,12 +1055,9 @@ namespace SimpleCalc
 
 			try
 			{
-				Double freq32 = 0;
-				freq32 = Double.Parse(tbMyFreq.Text, new CultureInfo("en-US").NumberFormat);
-				freq = freq32 / 1000.0;
-				double sfu;
-				sfu = sfuDlg.calculateSFUForFrequency(freq);
-				nudSFU.Value = (decimal)sfu;
+				double freqMHz = Double.Parse(tbMyFreq.Text, new CultureInfo("en-US").NumberFormat);
+				freq = freqMHz / 1000.0;
+				nudSFU.Value = (decimal)sfuDlg.calculateSFUForFrequency(freq);
 			}
 			catch
 			{
