@@ -10,8 +10,6 @@ using CosineKitty;
 using NAudio.Wave;
 using NAudio.Dsp;
 
-using Console = System.Console;
-
 namespace SimpleCalc
 	{
 	public class NoiseMeasureForm: Form
@@ -292,12 +290,12 @@ namespace SimpleCalc
             double maxX = chartObj.ChartAreas[0].AxisX.Maximum;
             for (int loop1 = 0 ; loop1 < chartObj.Series.Count() ; loop1++)
                 {
-                foreach (var loop2 in chartObj.Series[loop1].Points)
+                foreach (var point in chartObj.Series[loop1].Points)
                     {
-                    if ((loop2.XValue >= minX) && (loop2.XValue <= maxX))
+                    if ((point.XValue >= minX) && (point.XValue <= maxX))
                         {
-                        minValueSeries = Math.Min(minValueSeries, loop2.YValues[0]);
-                        maxValueSeries = Math.Max(maxValueSeries, loop2.YValues[0]);
+                        minValueSeries = Math.Min(minValueSeries, point.YValues[0]);
+                        maxValueSeries = Math.Max(maxValueSeries, point.YValues[0]);
                         }
                     }
                 }
@@ -445,8 +443,8 @@ namespace SimpleCalc
             for (int loop = 0 ; loop < samples ; loop++)
                 {
                 int index = loop * bytesPerSample * channels;
-                bufferLeft[loop] = (short)BitConverter.ToInt16(a.Buffer, index);
-                bufferRight[loop] = (short)BitConverter.ToInt16(a.Buffer, index + 2);
+                bufferLeft[loop] = BitConverter.ToInt16(a.Buffer, index);
+                bufferRight[loop] = BitConverter.ToInt16(a.Buffer, index + bytesPerSample);
                 }
 
             WaveBuffer waveBuffer = new WaveBuffer(a.Buffer);
@@ -455,11 +453,10 @@ namespace SimpleCalc
             int sum = 0;
             double ampVal;
             long sumSquare = 0;
-            int chan = increment;
             // Walks only the selected channel: starts at 0 for left or 1 for right, then steps by
             // the channel count, so with 16-bit stereo each step of 2 shorts lands on the same
             // channel of the next frame.
-            for (int index = !Properties.Settings.Default.LeftChannel ? 1 : 0 ; index < a.BytesRecorded / 2 ; index += chan)
+            for (int index = !Properties.Settings.Default.LeftChannel ? 1 : 0 ; index < a.BytesRecorded / bytesPerSample ; index += increment)
                 {
                 short data = waveBuffer.ShortBuffer[index];
                 // -32768 has no positive 16-bit counterpart, so its magnitude is pinned to 32767
@@ -477,11 +474,11 @@ namespace SimpleCalc
                 }
             // Frames per channel in this buffer. For 44100 Hz, 16-bit stereo and 500 ms,
             // BytesRecorded is 88200, and 88200 / (2*2) = 22050.
-            int cnt = (a.BytesRecorded / (chan*2));
+            int cnt = (a.BytesRecorded / (increment * bytesPerSample));
             // The mean sample value is the DC offset. It is subtracted from the root of the mean
             // square below, so a constant bias does not read as noise.
             ampVal = (double)sum / cnt;
-            double crest = (double)(maxVal - ampVal) / 32768.0;
+            double crest = (maxVal - ampVal) / 32768.0;
             if (ampVal < 0)
                 ampVal = -ampVal;
             double rms = (double)sumSquare / cnt;
@@ -489,7 +486,7 @@ namespace SimpleCalc
             // example, an RMS of 328 counts with no offset gives 328/32768 ≈ 0.01, which is -40
             // dB.
             rms = (Math.Sqrt(rms) - ampVal) / 32768.0;
-            double crestdB = (double)(crest/rms);
+            double crestdB = crest / rms;
 
             // Anything below 1e-6 (-120 dB), and any zero or negative value left after the offset
             // is subtracted, is clamped to -120 dB, so Log10 never sees zero or a negative value.
@@ -590,9 +587,8 @@ namespace SimpleCalc
             for(int n = -1 ; n < WaveIn.DeviceCount ; n++)
                 {
                 var caps = WaveIn.GetCapabilities(n);
-                string name = caps.ProductName;
 
-                cbSoundInput.Items.Add(name);
+                cbSoundInput.Items.Add(caps.ProductName);
                 Console.WriteLine(string.Format("{0}: {1}", n, caps.ProductName) + ", channels=" + caps.Channels);
                 }
             if (cbSoundInput.Items.Count > 0)
@@ -658,14 +654,14 @@ namespace SimpleCalc
             var astroTime = new AstroTime(when);
 
             // Get the body's position at the given time as seen by the observer.
-            var moonEquDate = Astronomy.Equator(body, astroTime, observer, EquatorEpoch.OfDate, Aberration.Corrected);
+            var equatorial = Astronomy.Equator(body, astroTime, observer, EquatorEpoch.OfDate, Aberration.Corrected);
 
             // Convert the body's position from equatorial to horizontal coordinates.
-            var moonHorizontal = Astronomy.Horizon(astroTime, observer, moonEquDate.ra, moonEquDate.dec, Refraction.Normal);
+            var horizontal = Astronomy.Horizon(astroTime, observer, equatorial.ra, equatorial.dec, Refraction.Normal);
 
             // Report results.
-            az = moonHorizontal.azimuth;
-            el = moonHorizontal.altitude;
+            az = horizontal.azimuth;
+            el = horizontal.altitude;
             }
 
         private void chartSignal_MouseClick(object sender, MouseEventArgs e)
@@ -685,10 +681,10 @@ namespace SimpleCalc
                         pt.MarkerSize = 15;
                         // CustomProperties is stored as "date=<time>". Removing the 5-character
                         // "date=" prefix leaves the timestamp for Parse.
-                        DateTime timeNow = DateTime.Parse(pt.CustomProperties.Remove(0,5));
-                        getBody(Body.Moon, timeNow, out double az, out double el);
+                        DateTime pointTime = DateTime.Parse(pt.CustomProperties.Remove(0,5));
+                        getBody(Body.Moon, pointTime, out double az, out double el);
                         string moon = "Moon: " + az.ToString("F1",new CultureInfo("en-US")) + "/" + el.ToString("F1",new CultureInfo("en-US"));
-                        getBody(Body.Sun, timeNow, out az, out el);
+                        getBody(Body.Sun, pointTime, out az, out el);
                         string sun = "Sun: " + az.ToString("F1",new CultureInfo("en-US")) + "/" + el.ToString("F1",new CultureInfo("en-US"));
                         pt.Label = pt.YValues[0].ToString("F2") + " dB" + "\n" + pt.AxisLabel + "\n" + moon + "\n" + sun;
                         }
@@ -718,14 +714,14 @@ namespace SimpleCalc
         private void ctxMenu_Opening(object sender, System.ComponentModel.CancelEventArgs e)
             {
             // Get client coordinates relative to the control.
-            Point clientPoint = chartSignal.PointToClient(new Point(Control.MousePosition.X, Control.MousePosition.Y));
+            Point clientPoint = chartSignal.PointToClient(Control.MousePosition);
             lastMousePoint.X = clientPoint.X;
             lastMousePoint.Y = clientPoint.Y;
             Console.WriteLine("X=" + lastMousePoint.X.ToString() + ", Y=" + lastMousePoint.Y.ToString());
             ctxDataPoint = chartSignal.HitTest(clientPoint.X, clientPoint.Y).Object as DataPoint;
-            // "Place a marker" (item 0) is enabled only when the right-click landed on a data
-            // point. The point is remembered for the click handler.
-            ctxMenu.Items[0].Enabled = (ctxDataPoint != null);
+            // "Place a marker" is enabled only when the right-click landed on a data point. The
+            // point is remembered for the click handler.
+            placeMarkerToolStripMenuItem.Enabled = (ctxDataPoint != null);
             }
 
         private void placeMarkerToolStripMenuItem_Click(object sender, EventArgs e)
@@ -741,19 +737,19 @@ namespace SimpleCalc
 
         private void clearMarkersToolStripMenuItem_Click(object sender, EventArgs e)
             {
-            foreach (var ctxDataPoint in seriesSignal.Points)
+            foreach (var point in seriesSignal.Points)
                 {
                 if (Properties.Settings.Default.SignalGraphTimespan <= 90)
 					{
-					ctxDataPoint.MarkerStyle = MarkerStyle.Circle;
-					ctxDataPoint.MarkerSize = 5;
+					point.MarkerStyle = MarkerStyle.Circle;
+					point.MarkerSize = 5;
 					}
 				else
 					{
-					ctxDataPoint.MarkerStyle = MarkerStyle.None;
+					point.MarkerStyle = MarkerStyle.None;
 					}
-                ctxDataPoint.IsValueShownAsLabel = false;
-                ctxDataPoint.Label = "";
+                point.IsValueShownAsLabel = false;
+                point.Label = "";
                 }
             }
 
