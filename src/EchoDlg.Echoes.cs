@@ -379,7 +379,7 @@ namespace SimpleCalc
                 try
                 {
                     reader = new StreamReader(openFileDialog1.FileName);
-                    string versionStr = reader.ReadLine();
+                    reader.ReadLine();
                     // Each value's setter fires its change handler, so recalculation runs
                     // repeatedly during loading. A value outside a control's range or a missing
                     // line throws, and any fields assigned before that point stay changed.
@@ -428,7 +428,7 @@ namespace SimpleCalc
                 {
                     reader = new StreamReader(openFileDialog1.FileName);
                     // The version line is read only to skip it. Its content is not used.
-                    string versionStr = reader.ReadLine();
+                    reader.ReadLine();
                     cbBWDX.SelectedIndex = Convert.ToInt32(reader.ReadLine(), new CultureInfo("en-US").NumberFormat);
                     nudPowerDX.Value = Convert.ToDecimal(reader.ReadLine(), new CultureInfo("en-US").NumberFormat);
                     nudAntennaGainDX.Value = Convert.ToDecimal(reader.ReadLine(), new CultureInfo("en-US").NumberFormat);

@@ -515,15 +515,12 @@ namespace SimpleCalc
 
             double gainLoss = 0;
             double NLNAdB = NF2LNArxTKdBLoss;
-            double anttempcontribution;
 
             // Tsys = Ta + (Lant·gainLoss·F − 1)·290 K. Antenna circuit loss and receiver noise
             // factor are multiplied in linear form and only the product's excess over 1 is scaled
             // by 290 K. gainLoss is fixed at 0 dB, so it contributes a factor of 1. Example: Ta 30
             // K, Lant 0.2 dB and F 0.81 dB give 30 + (1.047·1.205 − 1)·290, about 86 K.
-            anttempcontribution = (double)nudTaHome.Value + (Math.Pow(10, (double)nudAntCircuitLossHome.Value / 10) * Math.Pow(10, gainLoss / 10) * Math.Pow(10, NLNAdB / 10) - 1) * TRef;
-
-            TsysHome = anttempcontribution;
+            TsysHome = (double)nudTaHome.Value + (Math.Pow(10, (double)nudAntCircuitLossHome.Value / 10) * Math.Pow(10, gainLoss / 10) * Math.Pow(10, NLNAdB / 10) - 1) * TRef;
 
             // Expressed as a noise figure relative to 290 K, this is the inverse of dBtoK. A Tsys
             // of 0 K maps to 0 dB. A Tsys below −290 K would make the log argument non-positive.
@@ -567,11 +564,8 @@ namespace SimpleCalc
 
             double gainLoss = 0;
             double NLNAdB = NF2LNArxTKdBLoss;
-            double anttempcontribution;
 
-            anttempcontribution = (double)nudTaDX.Value + (Math.Pow(10, (double)nudAntCircuitLossDX.Value / 10) * Math.Pow(10, gainLoss / 10) * Math.Pow(10, NLNAdB / 10) - 1) * TRef;
-
-            TsysDX = anttempcontribution;
+            TsysDX = (double)nudTaDX.Value + (Math.Pow(10, (double)nudAntCircuitLossDX.Value / 10) * Math.Pow(10, gainLoss / 10) * Math.Pow(10, NLNAdB / 10) - 1) * TRef;
 
             double TsysDXDB = KtoDb(TsysDX, TRef);
 
@@ -616,20 +610,16 @@ namespace SimpleCalc
         void calculateSystemSensitivityHome()
         {
             // system sensitivity for the selected bandwidth
-            double systemsensitivity = 10 * Math.Log10(1.38e-23 * TsysHome * getBW(cbBWHome.SelectedIndex));
+            sysSensHome = 10 * Math.Log10(1.38e-23 * TsysHome * getBW(cbBWHome.SelectedIndex));
 
-            sysSensHome = systemsensitivity;
-
-            // Adding 30 converts dBW to dBm, so the example above shows −144.62 dBm.
+            // Adding 30 converts dBW to dBm.
             lblSysSensHome.Text = (sysSensHome+30).ToString("F2") + " dBm";
         }
 
         void calculateSystemSensitivityDX()
         {
             // system sensitivity for the selected bandwidth
-            double systemsensitivity = 10 * Math.Log10(1.38e-23 * TsysDX * getBW(cbBWDX.SelectedIndex));
-
-            sysSensDX = systemsensitivity;
+            sysSensDX = 10 * Math.Log10(1.38e-23 * TsysDX * getBW(cbBWDX.SelectedIndex));
 
             lblSysSensDX.Text = (sysSensDX+30).ToString("F2") + " dBm";
         }
