@@ -554,8 +554,7 @@ namespace SimpleCalc
             bandSpecificSFU.SFU2695 = currentSFU.locations[currentLocationIndex].SFU2695;
             string place = "";
             string site = "";
-            string time = "";
-            time = currentSFU.locations[currentLocationIndex].UTC;
+            string time = currentSFU.locations[currentLocationIndex].UTC;
             // Some stations' readings belong to the day before the data timestamp, so their date
             // is shifted back one day.
             string date = (currentSFU.locations[currentLocationIndex].fromYesterday ? (currentSFU.timestamp - TimeSpan.FromDays(1)) : currentSFU.timestamp).ToString("yyyy-MM-dd");
@@ -666,10 +665,8 @@ namespace SimpleCalc
             // that are closest in frequency to the desired band and interpolate
             // log(SFU) against log(frequency) between them
 
-            double dist;
-            // The name dist holds the lower station frequency in GHz, and farDist holds the upper
-            // one.
-            double farDist;
+            double nearFreq;
+            double farFreq;
             double nearSFU;
             double farSFU;
 
@@ -677,15 +674,15 @@ namespace SimpleCalc
             // the same log-log line is extrapolated outside the measured range.
             if (Fgt < (0.245))
             {
-                dist = 0.245;
-                farDist = 0.41;
+                nearFreq = 0.245;
+                farFreq = 0.41;
                 nearSFU = sfuData.locations[indexLocation].SFU245;
                 farSFU = sfuData.locations[indexLocation].SFU410;
             }
             else if (Fgt > 15.4)
             {
-                dist = 8.8;
-                farDist = 15.4;
+                nearFreq = 8.8;
+                farFreq = 15.4;
                 nearSFU = sfuData.locations[indexLocation].SFU8800;
                 farSFU = sfuData.locations[indexLocation].SFU15400;
             }
@@ -693,58 +690,58 @@ namespace SimpleCalc
             {
                 if (Fgt < (0.41))
                 {
-                    dist = 0.245;
-                    farDist = 0.41;
+                    nearFreq = 0.245;
+                    farFreq = 0.41;
                     nearSFU = sfuData.locations[indexLocation].SFU245;
                     farSFU = sfuData.locations[indexLocation].SFU410;
                 }
                 else if (Fgt < (0.61))
                 {
-                    dist = 0.41;
-                    farDist = 0.61;
+                    nearFreq = 0.41;
+                    farFreq = 0.61;
                     nearSFU = sfuData.locations[indexLocation].SFU410;
                     farSFU = sfuData.locations[indexLocation].SFU610;
                 }
                 else if (Fgt < (1.415))
                 {
-                    dist = 0.61;
-                    farDist = 1.415;
+                    nearFreq = 0.61;
+                    farFreq = 1.415;
                     nearSFU = sfuData.locations[indexLocation].SFU610;
                     farSFU = sfuData.locations[indexLocation].SFU1415;
                 }
                 else if (Fgt < (2.695))
                 {
-                    dist = 1.415;
-                    farDist = 2.695;
+                    nearFreq = 1.415;
+                    farFreq = 2.695;
                     nearSFU = sfuData.locations[indexLocation].SFU1415;
                     farSFU = sfuData.locations[indexLocation].SFU2695;
                 }
                 else if (Fgt < (4.995))
                 {
-                    dist = 2.695;
-                    farDist = 4.995;
+                    nearFreq = 2.695;
+                    farFreq = 4.995;
                     nearSFU = sfuData.locations[indexLocation].SFU2695;
                     farSFU = sfuData.locations[indexLocation].SFU4995;
                 }
                 else if (Fgt < (8.8))
                 {
-                    dist = 4.995;
-                    farDist = 8.8;
+                    nearFreq = 4.995;
+                    farFreq = 8.8;
                     nearSFU = sfuData.locations[indexLocation].SFU4995;
                     farSFU = sfuData.locations[indexLocation].SFU8800;
                 }
                 else if (Fgt <= (15.4))
                 {
-                    dist = 8.8;
-                    farDist = 15.4;
+                    nearFreq = 8.8;
+                    farFreq = 15.4;
                     nearSFU = sfuData.locations[indexLocation].SFU8800;
                     farSFU = sfuData.locations[indexLocation].SFU15400;
                 }
                 else
                 {
                     // Not reached: the branches above cover every frequency.
-                    dist = 0;
-                    farDist = 0;
+                    nearFreq = 0;
+                    farFreq = 0;
                     nearSFU = 0;
                     farSFU = 0;
                 }
@@ -761,7 +758,7 @@ namespace SimpleCalc
                 // gives nearSFU; at F = far it is 0 and gives farSFU. Example: near 2.695 GHz =
                 // 100, far 4.995 GHz = 150, F = 3.456 gives fraction of about 0.60 and SFU of
                 // about 118.
-                double fraction = Math.Log10(Fgt / farDist) / Math.Log10(dist / farDist);
+                double fraction = Math.Log10(Fgt / farFreq) / Math.Log10(nearFreq / farFreq);
                 double sfu = farSFU * Math.Pow((nearSFU / farSFU), fraction);
                 Console.WriteLine("Fgt=" + Fgt.ToString() + " GHz, SFU=" + sfu.ToString());
                 if (sfu < 1)
