@@ -211,8 +211,8 @@ namespace SimpleCalc
             //For debugger, we want to display the stack info.
             StackTrace stackTrace = new StackTrace();
             // Frame 1 is the method that called LogDebug.
-            string FILENAME = "[" + stackTrace.GetFrame(1).GetMethod().DeclaringType.Name + "." + stackTrace.GetFrame(1).GetMethod().Name + "]";
-            Console.WriteLine(DateTime.UtcNow.ToString("dd-MM-yy HH:mm:ss") + "." + DateTime.UtcNow.Millisecond.ToString("D3") + "::" + FILENAME + "::" + message);
+            string caller = "[" + stackTrace.GetFrame(1).GetMethod().DeclaringType.Name + "." + stackTrace.GetFrame(1).GetMethod().Name + "]";
+            Console.WriteLine(DateTime.UtcNow.ToString("dd-MM-yy HH:mm:ss") + "." + DateTime.UtcNow.Millisecond.ToString("D3") + "::" + caller + "::" + message);
         }
 
         /// <summary>
